@@ -11,7 +11,7 @@ namespace Calculadora_Oficina
 {
     public partial class Form1 : Form
     {
-        private const string ConfigJsonUrl = "https://calc-config.example/json/config.json";
+        private static readonly string ConfigJsonUrl = Environment.GetEnvironmentVariable("CONFIG_JSON_URL") ?? "https://calc-config.example/json/config.json";
         
         public Form1()
         {
