@@ -22,9 +22,16 @@ namespace Calculadora_Oficina
         private async void Form1_Load(object sender, EventArgs e)
         {
             // Inicializa WebView2 e navega para URL do JSON remoto
-            await WebView21.EnsureCoreWebView2Async(null);
-            string url = await GetUrlFromConfigAsync();
-            WebView21.CoreWebView2.Navigate(url);
+            try
+            {
+                await WebView21.EnsureCoreWebView2Async(null);
+                string url = await GetUrlFromConfigAsync();
+                WebView21.CoreWebView2.Navigate(url);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "Não foi possível abrir a página: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private async Task<string> GetUrlFromConfigAsync()

@@ -13,7 +13,7 @@ namespace Calculadora_Oficina.My
             {
                 get
                 {
-                    if (m_Form1 is null)
+                    if (m_Form1 is null || m_Form1.IsDisposed)
                         m_Form1 = new global::Calculadora_Oficina.Form1();
                     return m_Form1;
                 }
